@@ -61,9 +61,6 @@ namespace UnityEngine
 
         internal static double Now { get { return frame * (double)FrameTime; } }
 
-        /// <summary>Game time in seconds since the engine started.</summary>
-        public static float time { get { return (float)Now; } }
-
         /// <summary>Every live object of the loaded scenes, in creation order.</summary>
         public static IEnumerable<GameObject> Objects
         {

@@ -133,7 +133,6 @@ namespace UnityEngine
         public string tag
         {
             get { return gameObject.tag; }
-            set { gameObject.tag = value; }
         }
 
         public override string name
@@ -199,7 +198,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value); }
         }
 
         /// <summary>The parent's world position plus the local one; scale and rotation move no child.</summary>
