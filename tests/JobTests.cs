@@ -132,7 +132,7 @@ public class JobTests : GameTest
     {
         Commands("right");
         string[] lines = output.ToString().Split('\n').Select(line => line.Trim()).ToArray();
-        Assert.Contains("sound: start", lines);
-        Assert.Contains("sound: stop", lines);
+        Assert.Single(lines, line => line == "sound: start");
+        Assert.Single(lines, line => line == "sound: stop");
     }
 }
