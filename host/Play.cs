@@ -103,7 +103,7 @@ public static class Play
     private static string Swipe(Vector2? drag)
     {
         GameObject area = GameObject.Find("TouchArea");
-        if (area == null || Mathf.Abs(area.transform.position.x) > ScreenHalfSize || Mathf.Abs(area.transform.position.y) > ScreenHalfSize)
+        if (area == null || !OnScreen(area))
             return "no touch area on screen";
         PlayerMove move = area.GetComponent<PlayerMove>();
         PointerEventData touch = new PointerEventData { pointerEnter = area };
@@ -190,8 +190,13 @@ public static class Play
 
     private static string Label(GameObject obj)
     {
+        return OnScreen(obj) ? obj.name : obj.name + "(off screen)";
+    }
+
+    private static bool OnScreen(GameObject obj)
+    {
         Vector3 at = obj.transform.position;
-        return Mathf.Abs(at.x) > ScreenHalfSize || Mathf.Abs(at.y) > ScreenHalfSize ? obj.name + "(off screen)" : obj.name;
+        return Mathf.Abs(at.x) <= ScreenHalfSize && Mathf.Abs(at.y) <= ScreenHalfSize;
     }
 
     /// <summary>What stands at the cell: the first in "PTYO#xoS" of the active objects there.</summary>

@@ -64,7 +64,7 @@ namespace UnityEngine
         /// <summary>Every live object of the loaded scenes, in creation order.</summary>
         public static IEnumerable<GameObject> Objects
         {
-            get { return objects.Where(obj => !InPrefab(obj)).ToArray(); }
+            get { return objects.Where(obj => !Root(obj).prefab).ToArray(); }
         }
 
         /// <summary>True while an Invoke, a coroutine, a destroy, a scene load or a first Start waits.</summary>
@@ -279,20 +279,12 @@ namespace UnityEngine
             return found;
         }
 
-        internal static bool InPrefab(GameObject obj)
+        internal static GameObject Root(GameObject obj)
         {
             Transform root = obj.transform;
             while (root.parent != null)
                 root = root.parent;
-            return root.gameObject.prefab;
-        }
-
-        private static bool Kept(GameObject obj)
-        {
-            Transform root = obj.transform;
-            while (root.parent != null)
-                root = root.parent;
-            return root.gameObject.kept;
+            return root.gameObject;
         }
 
         private static IEnumerable<GameObject> Tree(Transform transform)
@@ -380,7 +372,7 @@ namespace UnityEngine
         {
             string name = sceneToLoad;
             sceneToLoad = null;
-            Remove(objects.Where(obj => !Kept(obj) && !InPrefab(obj)).ToList());
+            Remove(objects.Where(obj => !Root(obj).kept && !Root(obj).prefab).ToList());
             activeScene = name;
             int first = objects.Count;
             building = true;

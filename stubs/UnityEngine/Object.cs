@@ -36,10 +36,7 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            Transform root = ((GameObject)target).transform;
-            while (root.parent != null)
-                root = root.parent;
-            root.gameObject.kept = true;
+            Engine.Root((GameObject)target).kept = true;
         }
     }
 
