@@ -220,15 +220,16 @@ namespace UnityEngine
                 else if (!active && behaviour.enabledNow)
                 {
                     behaviour.enabledNow = false;
-                    StopRoutines(behaviour);
+                    StopRoutines(routine => routine.owner == behaviour);
                     Send(behaviour, "OnDisable");
                 }
             }
         }
 
-        private static void StopRoutines(MonoBehaviour owner)
+        /// <summary>Stops the coroutines that match, also the one running now.</summary>
+        internal static void StopRoutines(Func<Routine, bool> which)
         {
-            foreach (Routine routine in routines.Where(routine => routine.owner == owner).ToArray())
+            foreach (Routine routine in routines.Where(which).ToArray())
             {
                 routine.stopped = true;
                 routines.Remove(routine);
@@ -359,11 +360,7 @@ namespace UnityEngine
                 objects.Remove(obj);
                 behaviours.RemoveAll(behaviour => behaviour.gameObject == obj);
                 invokes.RemoveAll(call => call.owner.gameObject == obj);
-                foreach (Routine routine in routines.Where(routine => routine.owner.gameObject == obj).ToArray())
-                {
-                    routine.stopped = true;
-                    routines.Remove(routine);
-                }
+                StopRoutines(routine => routine.owner.gameObject == obj);
             }
         }
 

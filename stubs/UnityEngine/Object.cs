@@ -171,14 +171,7 @@ namespace UnityEngine
         /// <summary>Stops every coroutine of that name on this behaviour, also from inside it.</summary>
         public void StopCoroutine(string methodName)
         {
-            foreach (Engine.Routine routine in Engine.routines.ToArray())
-            {
-                if (routine.owner == this && routine.method == methodName)
-                {
-                    routine.stopped = true;
-                    Engine.routines.Remove(routine);
-                }
-            }
+            Engine.StopRoutines(routine => routine.owner == this && routine.method == methodName);
         }
     }
 
