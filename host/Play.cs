@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
@@ -71,32 +72,30 @@ public static class Play
             case "level":
             case "cancel":
                 return words.Length == 2 && int.TryParse(words[1], out int level) ? Choose(level, words[0] == "level") : Help;
-            case "back":
-                return Click("Back");
-            case "reset":
-                return Click("Reset");
-            case "next":
-                return Click("Next");
-            case "replay":
-                return Click("Replay");
-            case "menu":
-                return Click("Menu");
-            case "hint":
-                return Click("HintButton");
             case "drag":
-                if (words.Length != 3 || !float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float dx)
-                    || !float.TryParse(words[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float dy))
+                if (words.Length != 3 || !Number(words[1], out float dx) || !Number(words[2], out float dy))
                     return Help;
                 return Drag(move => move.OnDrag(new PointerEventData { delta = new Vector2(dx, dy) }));
             case "center":
                 return Drag(move => move.ReVec());
             case "wait":
-                if (words.Length != 2 || !float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
+                if (words.Length != 2 || !Number(words[1], out float seconds))
                     return Help;
                 Engine.Run(seconds);
                 return null;
         }
-        return Help;
+        return ButtonNames.TryGetValue(words[0], out string button) ? Click(button) : Help;
+    }
+
+    /// <summary>The button that each button command clicks.</summary>
+    private static readonly Dictionary<string, string> ButtonNames = new Dictionary<string, string>
+    {
+        ["back"] = "Back", ["reset"] = "Reset", ["next"] = "Next", ["replay"] = "Replay", ["menu"] = "Menu", ["hint"] = "HintButton",
+    };
+
+    private static bool Number(string word, out float value)
+    {
+        return float.TryParse(word, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
     }
 
     /// <summary>A press, a drag of that many pixels (none for a tap) and a release on the touch area.</summary>
