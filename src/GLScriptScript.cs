@@ -35,10 +35,11 @@ public class GLScriptScript : MonoBehaviour
 
 	/// <summary>
 	/// Reverse sequence; the main menu is shown at once, the boxes are hidden after the 0.5 s
-	/// animation.
+	/// animation. A pending Two is dropped so it cannot hide the menu again.
 	/// </summary>
 	public void BackRun()
 	{
+		base.CancelInvoke("Two");
 		this.Obj_ChooseBoxMain.GetComponent<Animator>().Play("Back_ChooseBoxMain", 0, 0f);
 		this.Obj_MainChoose.SetActive(true);
 		base.Invoke("Back_One", 0.5f);
@@ -47,6 +48,8 @@ public class GLScriptScript : MonoBehaviour
 	private void Back_One()
 	{
 		this.Obj_ChooseBoxMain.SetActive(false);
+		// Box B too, as Three is never scheduled when Two was dropped.
+		this.Obj_ChooseBoxB.SetActive(false);
 		// Disabling this object lets the next enable start the sequence again.
 		base.gameObject.SetActive(false);
 	}

@@ -36,6 +36,14 @@ public class JobTests : GameTest
         Commands("left");
         Assert.True(Shown("ChooseBoxMain"));
         Assert.False(Shown("MainChoose"));
+        // Back tapped as the level box appears, before the menu board is hidden.
+        Commands("back");
+        Play.Do("right");
+        Engine.Run(0.7f);
+        Assert.True(Shown("ChooseBoxMain") && Shown("MainChoose"));
+        Commands("back");
+        Assert.True(Shown("MainChoose"));
+        Assert.False(Shown("ChooseBoxMain") || Shown("ChooseBoxB"));
     }
 
     [Fact]

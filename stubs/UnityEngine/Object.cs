@@ -162,6 +162,12 @@ namespace UnityEngine
             Engine.invokes.Add(new Engine.Call { owner = this, method = methodName, due = Engine.Now + time });
         }
 
+        /// <summary>Drops every pending Invoke of that name on this behaviour.</summary>
+        public void CancelInvoke(string methodName)
+        {
+            Engine.invokes.RemoveAll(call => call.owner == this && call.method == methodName);
+        }
+
         /// <summary>Runs the named IEnumerator method to its first yield at once.</summary>
         public void StartCoroutine(string methodName, object value)
         {
