@@ -6,10 +6,6 @@ using UnityEngine;
 /// </summary>
 public class Level_22 : LevelAll
 {
-	public Level_22()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (-2, 2) is also listed as an ordinary cell below.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_23 : LevelAll
 {
-	public Level_23()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The player starts at the origin, which is also an ordinary cell.

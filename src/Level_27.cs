@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_27 : LevelAll
 {
-	public Level_27()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (1, 1) is also listed as an ordinary cell.

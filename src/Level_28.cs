@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_28 : LevelAll
 {
-	public Level_28()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (1, 0) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_30 : LevelAll
 {
-	public Level_30()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (2, 2) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_31 : LevelAll
 {
-	public Level_31()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (1, 0) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_32 : LevelAll
 {
-	public Level_32()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (-1, -2) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_33 : LevelAll
 {
-	public Level_33()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (1, 1) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_34 : LevelAll
 {
-	public Level_34()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		this.Player_Vec(-1f, -1f);

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_35 : LevelAll
 {
-	public Level_35()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (-2, -1) is also listed as an ordinary cell.

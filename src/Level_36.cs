@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_36 : LevelAll
 {
-	public Level_36()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (-2, -2) is also listed as an ordinary cell.

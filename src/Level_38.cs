@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_38 : LevelAll
 {
-	public Level_38()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		this.Player_Vec(-1f, 0f);

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_39 : LevelAll
 {
-	public Level_39()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		this.Player_Vec(-1f, -1f);

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_40 : LevelAll
 {
-	public Level_40()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The player starts at the origin, which is also an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_41 : LevelAll
 {
-	public Level_41()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		this.Player_Vec(0f, 0f);

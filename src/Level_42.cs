@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_42 : LevelAll
 {
-	public Level_42()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		this.Player_Vec(0f, 0f);

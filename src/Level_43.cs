@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_43 : LevelAll
 {
-	public Level_43()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (0, -1) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_45 : LevelAll
 {
-	public Level_45()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (0, 2) is also listed as an ordinary cell.

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_46 : LevelAll
 {
-	public Level_46()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The player starts at the origin, which is also an ordinary cell.

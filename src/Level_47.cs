@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class Level_47 : LevelAll
 {
-	public Level_47()
-	{
-	}
-
 	public override void PlayerVec()
 	{
 		// The start cell (-2, 0) is also listed as an ordinary cell.
