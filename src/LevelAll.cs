@@ -28,31 +28,8 @@ public abstract class LevelAll : MonoBehaviour
 
 	private void OnEnable()
 	{
-		List<float> list = new List<float>();
-		list.Add(1f);
-		list.Add(2f);
-		list.Add(3f);
-		list.Add(1f);
-		list.Add(2f);
-		list.Add(3f);
-		list.Add(1f);
-		list.Add(2f);
-		list.Add(3f);
-		list.Add(1f);
-		list.Add(2f);
-		list.Add(3f);
-		list.Add(1f);
-		list.Add(2f);
-		list.Add(3f);
-		LevelAll.OData = list;
-		List<string> list2 = new List<string>();
-		list2.Add("YX");
-		list2.Add("ZFX");
-		list2.Add("LX");
-		list2.Add("SJX");
-		list2.Add("AX");
-		list2.Add("WJX");
-		LevelAll.OData2 = list2;
+		LevelAll.OData = new List<float> { 1f, 2f, 3f, 1f, 2f, 3f, 1f, 2f, 3f, 1f, 2f, 3f, 1f, 2f, 3f };
+		LevelAll.OData2 = new List<string> { "YX", "ZFX", "LX", "SJX", "AX", "WJX" };
 		// Order matters: all lists must be filled before WVec, which reads them to decide where
 		// walls go.
 		this.AVec();
@@ -109,8 +86,8 @@ public abstract class LevelAll : MonoBehaviour
 	/// </summary>
 	public void A_Vec(int xVec, int yVec)
 	{
-		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_A, new Vector3((float)xVec, (float)yVec), Quaternion.identity);
-		this.AList.Add(new Vector2((float)xVec, (float)yVec));
+		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_A, new Vector3(xVec, yVec), Quaternion.identity);
+		this.AList.Add(new Vector2(xVec, yVec));
 	}
 
 	/// <summary>
@@ -121,7 +98,7 @@ public abstract class LevelAll : MonoBehaviour
 	{
 		for (int i = 0; i < this.AList.Count; i++)
 		{
-			if (this.AList[i] == new Vector2((float)xVec, (float)yVec))
+			if (this.AList[i] == new Vector2(xVec, yVec))
 			{
 				return true;
 			}
@@ -135,15 +112,15 @@ public abstract class LevelAll : MonoBehaviour
 
 	public void T_Vec(int xVec, int yVec)
 	{
-		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_T, new Vector3((float)xVec, (float)yVec), Quaternion.identity);
-		this.TList.Add(new Vector2((float)xVec, (float)yVec));
+		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_T, new Vector3(xVec, yVec), Quaternion.identity);
+		this.TList.Add(new Vector2(xVec, yVec));
 	}
 
 	private bool T(int xVec, int yVec)
 	{
 		for (int i = 0; i < this.TList.Count; i++)
 		{
-			if (this.TList[i] == new Vector2((float)xVec, (float)yVec))
+			if (this.TList[i] == new Vector2(xVec, yVec))
 			{
 				return true;
 			}
@@ -157,15 +134,15 @@ public abstract class LevelAll : MonoBehaviour
 
 	public void Y_Vec(int xVec, int yVec)
 	{
-		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_Y, new Vector3((float)xVec, (float)yVec), Quaternion.identity);
-		this.YList.Add(new Vector2((float)xVec, (float)yVec));
+		UnityEngine.Object.Instantiate<GameObject>(GameObj.S_Y, new Vector3(xVec, yVec), Quaternion.identity);
+		this.YList.Add(new Vector2(xVec, yVec));
 	}
 
 	private bool Y(int xVec, int yVec)
 	{
 		for (int i = 0; i < this.YList.Count; i++)
 		{
-			if (this.YList[i] == new Vector2((float)xVec, (float)yVec))
+			if (this.YList[i] == new Vector2(xVec, yVec))
 			{
 				return true;
 			}
@@ -186,25 +163,25 @@ public abstract class LevelAll : MonoBehaviour
 		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(GameObj.S_O, new Vector3(0f, 0f), Quaternion.identity);
 		this.Oa_Vec(a_xVec, a_yVec);
 		this.Ob_Vec(b_xVec, b_yVec);
-		gameObject.transform.GetChild(0).GetChild(0).position = new Vector3((float)a_xVec, (float)a_yVec);
-		gameObject.transform.GetChild(0).GetChild(1).position = new Vector3((float)b_xVec, (float)b_yVec);
+		gameObject.transform.GetChild(0).GetChild(0).position = new Vector3(a_xVec, a_yVec);
+		gameObject.transform.GetChild(0).GetChild(1).position = new Vector3(b_xVec, b_yVec);
 	}
 
 	private void Oa_Vec(int xVec, int yVec)
 	{
-		this.OaList.Add(new Vector2((float)xVec, (float)yVec));
+		this.OaList.Add(new Vector2(xVec, yVec));
 	}
 
 	private void Ob_Vec(int xVec, int yVec)
 	{
-		this.ObList.Add(new Vector2((float)xVec, (float)yVec));
+		this.ObList.Add(new Vector2(xVec, yVec));
 	}
 
 	private bool Oa(int xVec, int yVec)
 	{
 		for (int i = 0; i < this.OaList.Count; i++)
 		{
-			if (this.OaList[i] == new Vector2((float)xVec, (float)yVec))
+			if (this.OaList[i] == new Vector2(xVec, yVec))
 			{
 				return true;
 			}
@@ -216,7 +193,7 @@ public abstract class LevelAll : MonoBehaviour
 	{
 		for (int i = 0; i < this.ObList.Count; i++)
 		{
-			if (this.ObList[i] == new Vector2((float)xVec, (float)yVec))
+			if (this.ObList[i] == new Vector2(xVec, yVec))
 			{
 				return true;
 			}
@@ -253,7 +230,7 @@ public abstract class LevelAll : MonoBehaviour
 				}
 				else if (!this.Ob(i, j))
 				{
-					UnityEngine.Object.Instantiate<GameObject>(GameObj.S_W, new Vector3((float)i, (float)j), Quaternion.identity);
+					UnityEngine.Object.Instantiate<GameObject>(GameObj.S_W, new Vector3(i, j), Quaternion.identity);
 				}
 			}
 		}
