@@ -11,9 +11,8 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 {
 	public void OnDrag(PointerEventData eventData)
 	{
-		Vector3 vector = eventData.delta;
-		this.xTo += vector.x;
-		this.yTo += vector.y;
+		this.xTo += eventData.delta.x;
+		this.yTo += eventData.delta.y;
 	}
 
 	public void OnPointerDown(PointerEventData eventData)
