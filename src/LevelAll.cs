@@ -160,11 +160,11 @@ public abstract class LevelAll : MonoBehaviour
 	/// </summary>
 	public void O_Vec(int a_xVec, int a_yVec, int b_xVec, int b_yVec)
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(GameObj.S_O, new Vector3(0f, 0f), Quaternion.identity);
+		GameObject portal = UnityEngine.Object.Instantiate<GameObject>(GameObj.S_O, new Vector3(0f, 0f), Quaternion.identity);
 		this.Oa_Vec(a_xVec, a_yVec);
 		this.Ob_Vec(b_xVec, b_yVec);
-		gameObject.transform.GetChild(0).GetChild(0).position = new Vector3(a_xVec, a_yVec);
-		gameObject.transform.GetChild(0).GetChild(1).position = new Vector3(b_xVec, b_yVec);
+		portal.transform.GetChild(0).GetChild(0).position = new Vector3(a_xVec, a_yVec);
+		portal.transform.GetChild(0).GetChild(1).position = new Vector3(b_xVec, b_yVec);
 	}
 
 	private void Oa_Vec(int xVec, int yVec)

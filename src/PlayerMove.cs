@@ -72,11 +72,11 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 	/// </summary>
 	private IEnumerator RayIE(Vector3 dirVec)
 	{
-		Transform transform = Physics2D.Raycast(this.Player.position, dirVec, float.PositiveInfinity, 256).transform;
-		Vector3 rayVec = transform.position;
+		Transform rayTransform = Physics2D.Raycast(this.Player.position, dirVec, float.PositiveInfinity, 256).transform;
+		Vector3 rayVec = rayTransform.position;
 		// For walls and special cells the player stops one cell short of the hit.
-		Vector3 aVec = transform.position - dirVec;
-		if (transform.tag == "GeZiW")
+		Vector3 aVec = rayTransform.position - dirVec;
+		if (rayTransform.tag == "GeZiW")
 		{
 			for (;;)
 			{
@@ -84,20 +84,20 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 				yield return null;
 			}
 		}
-		if (transform.tag == "GeZiT")
+		if (rayTransform.tag == "GeZiT")
 		{
 			for (;;)
 			{
-				this.RayGeZiT(aVec, dirVec, transform);
+				this.RayGeZiT(aVec, dirVec, rayTransform);
 				yield return null;
 			}
 		}
 		// Portals are entered: the player moves onto the hit cell itself.
-		if (transform.tag == "GeZiO")
+		if (rayTransform.tag == "GeZiO")
 		{
 			for (;;)
 			{
-				this.RayGeZiO(rayVec, transform, dirVec);
+				this.RayGeZiO(rayVec, rayTransform, dirVec);
 				yield return null;
 			}
 		}
@@ -178,25 +178,25 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 
 	private void PlayerZ(Vector2 vec)
 	{
-		Animator component = this.Player.GetChild(0).GetComponent<Animator>();
+		Animator animator = this.Player.GetChild(0).GetComponent<Animator>();
 		if (vec == Vector2.up)
 		{
-			component.Play("PlayerShangAnim", 0, 0f);
+			animator.Play("PlayerShangAnim", 0, 0f);
 			return;
 		}
 		if (vec == Vector2.right)
 		{
-			component.Play("PlayerYouAnim", 0, 0f);
+			animator.Play("PlayerYouAnim", 0, 0f);
 			return;
 		}
 		if (vec == Vector2.down)
 		{
-			component.Play("PlayerXiaAnim", 0, 0f);
+			animator.Play("PlayerXiaAnim", 0, 0f);
 			return;
 		}
 		if (vec == Vector2.left)
 		{
-			component.Play("PlayerZuoAnim", 0, 0f);
+			animator.Play("PlayerZuoAnim", 0, 0f);
 		}
 	}
 
