@@ -103,7 +103,6 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 		}
 		base.StopCoroutine("RayIE");
 		yield return null;
-		yield break;
 	}
 
 	private void RayGeZiW(Vector3 aVec, Vector3 dirVec)
@@ -173,7 +172,6 @@ public class PlayerMove : MonoBehaviour, IDragHandler, IPointerDownHandler, IPoi
 		yield return new WaitForSeconds(0.1f);
 		base.StartCoroutine("RayIE", dirVec);
 		base.StopCoroutine("RayIEO");
-		yield break;
 	}
 
 	private void PlayerZ(Vector2 vec)
